@@ -116,15 +116,14 @@ public sealed class ServerInfo : Il2CppSystem.ValueType
 			// Static fields have no instance, so the value is copied out through the runtime into
 			// a local pointer.
 			IL2CPP.il2cpp_field_static_get_value(NativeFieldInfoPtr_EmptyTags, &intPtr);
-			nint val = intPtr;
 			Il2CppSystem.Collections.Generic.HashSet<StringView> result;
-			if (val == 0)
+			if (intPtr == 0)
 			{
 				result = null;
 			}
 			else
 			{
-				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<StringView>>(val);
+				result = Il2CppObjectPool.Get<Il2CppSystem.Collections.Generic.HashSet<StringView>>(intPtr);
 			}
 			return result;
 		}
